@@ -9,14 +9,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Xml;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// pcplanpago

@@ -1,7 +1,5 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Metadata;
 using GeneXus.Http;
 namespace GeneXus.Programs {
 public partial class pcplanpago : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -12,7 +12,6 @@ using System.Web.UI;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

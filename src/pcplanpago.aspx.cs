@@ -1,11 +1,6 @@
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.HttpHandlerFactory;
-using GeneXus.Metadata;
 using GeneXus.Http;
 using System;
 using System.Web;
@@ -15,7 +10,6 @@ using System.Web.UI;
 using GeneXus.WebControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.XML;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class pcplanpago : GXDataArea , System.Web.SessionState.IRequiresSessionState

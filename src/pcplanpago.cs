@@ -8,20 +8,12 @@
  * hold several same-typed copies of each record attribute, null flags, and column arrays for
  * data-store rows.
  */
-using GeneXus.Http.Client;
 using System;
 using GeneXus.Http;
-using GeneXus.Reorg;
-using GeneXus.XML;
-using GeneXus.Search;
 using Newtonsoft.Json;
 using GeneXus.Application;
 using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
-using GeneXus.Data;
-using GeneXus.Procedure;
-using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
