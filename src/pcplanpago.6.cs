@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
       {
          INITENV( ) ;
          INITTRN( ) ;
-         if ( ( GxWebError == 0 ) && ( ( StringUtil.StrCmp(gxfirstwebparm_bkp, "gxajaxEvt") == 0 ) || ( StringUtil.StrCmp(gxfirstwebparm_bkp, "gxfullajaxEvt") == 0 ) ) )
+         if ( ( GxWebError == 0 ) && ( context.isAjaxRequest( ) || ( StringUtil.StrCmp(DecryptAjaxCall( gxfirstwebparm_bkp), "gxfullajaxEvt") == 0 ) ) )
          {
             setAjaxEventMode( ) ;
             DispatchAjaxEvent( gxfirstwebparm) ;

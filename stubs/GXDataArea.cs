@@ -89,11 +89,12 @@ namespace GeneXus.Http {
          return context.HttpContext.Request.Form[name] ?? "" ;
       }
 
-      /// <summary>This stand-in's pages send their ajax parameters plain, so there is nothing to
-      /// decrypt.</summary>
+      /// <summary>An ajax call's parameter sealed with the session's key (see Encrypt64), opened;
+      /// a plain one as it is.</summary>
       protected string DecryptAjaxCall( string parameter )
       {
-         return parameter ;
+         string plain = Decrypt64( parameter, Decrypt64( context.GetCookie( "GX_SESSION_ID" ), Crypto.GetServerKey( ) ) ) ;
+         return String.IsNullOrEmpty( plain ) ? parameter : plain ;
       }
 
       protected void setAjaxCallMode( )
@@ -109,7 +110,7 @@ namespace GeneXus.Http {
       protected void setAjaxEventMode( )
       {
          ajaxCallMode = true ;
-         context.AjaxResponse = new JObject( new JProperty( "attris", new JObject( ) ), new JProperty( "props", new JObject( ) ), new JProperty( "hiddens", new JObject( ) ) ) ;
+         context.AjaxResponse = context.AjaxResponse ?? new JObject( new JProperty( "attris", new JObject( ) ), new JProperty( "props", new JObject( ) ), new JProperty( "hiddens", new JObject( ) ) ) ;
       }
 
       /// <summary>An ajax call is valid only with a GX_SESSION_ID that this server issued; any
@@ -124,7 +125,8 @@ namespace GeneXus.Http {
          return true ;
       }
 
-      /// <summary>Makes GeneXus.Programs.name on this context and runs it; its output is the answer.</summary>
+      /// <summary>Makes the page class of that name on this context and runs it; its output is the
+      /// answer.</summary>
       protected void dyncall( string name )
       {
          Type type = GetType( ).Assembly.GetType( "GeneXus.Programs." + name ) ;

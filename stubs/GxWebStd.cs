@@ -51,18 +51,26 @@ namespace GeneXus.Http {
          }
       }
 
-      /// <summary>The messages of the request, errors marked as such, each with its attribute.</summary>
+      /// <summary>The messages of the request that are about no control; the others stand
+      /// beside their control.</summary>
       public static void gx_msg_list( IGxContext context )
       {
-         foreach ( string[] item in context.GX_msglist.Items )
+         context.WriteHtmlText( Messages( context, "" ) ) ;
+      }
+
+      static string Messages( IGxContext context, string attribute )
+      {
+         StringBuilder html = new StringBuilder( ) ;
+         foreach ( string[] item in context.GX_msglist.Items.FindAll( item => item[3] == attribute ) )
          {
-            context.WriteHtmlText( "<div class=\"" + ( item[2] == "1" ? "gx-error-message" : "gx-info-message" ) + "\" data-att=\"" + item[3] + "\">" + HttpUtility.HtmlEncode( item[0] ) + "</div>" ) ;
+            html.Append( "<div class=\"" + ( item[2] == "1" ? "gx-error-message" : "gx-info-message" ) + "\" data-att=\"" + attribute + "\">" + HttpUtility.HtmlEncode( item[0] ) + "</div>" ) ;
          }
+         return html.ToString( ) ;
       }
 
       static void Field( IGxContext context, string name, string label, string control )
       {
-         context.WriteHtmlText( "<div><label for=\"" + name + "\">" + HttpUtility.HtmlEncode( label ) + "</label> " + control + "</div>" ) ;
+         context.WriteHtmlText( "<div><label for=\"" + name + "\">" + HttpUtility.HtmlEncode( label ) + "</label> " + control + Messages( context, name ) + "</div>" ) ;
       }
 
       static string Disabled( int enabled )

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the runtime's .aspx handler factory, written for this project: web.config maps
- * *.aspx to it, and it makes the page GeneXus.Programs.<name> for <name>.aspx.
+ * *.aspx to it, and for <name>.aspx it makes the page class <name> of the program.
  */
 using System;
 using System.IO;
