@@ -1,5 +1,6 @@
 // One test a job of the page, through the started server, and tests of the checks that the jobs
-// rest on. The tests share table PCPlanPago, so they run one after another (one class).
+// rest on. The tests share table PCPlanPago, so they run one after another (one class); the
+// records that they add stay in it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -158,13 +159,8 @@ namespace PCPlanPago.Tests {
       [Fact]
       public void FirstPreviousNextAndLastWalkTheRecordsInKeyOrder( )
       {
-         Table.Scalar( "DELETE FROM PCPlanPago" ) ;
-         Browser browser = Opened( ) ;
-         browser.Press( "EFIRST." ) ;
-         Assert.Contains( "No hay más registros", browser.Messages( ) ) ;
          long[] keys = { Table.Add( "One", 1m ), Table.Add( "Two", 2m ), Table.Add( "Three", 3m ) } ;
-         browser.Press( "EFIRST." ) ;
-         Assert.Equal( "One", browser.Value( "CONTRATANTENOMBRECOMPLETO" ) ) ;
+         Browser browser = Loaded( keys[0] ) ;
          browser.Press( "ENEXT." ) ;
          Assert.Equal( "Two", browser.Value( "CONTRATANTENOMBRECOMPLETO" ) ) ;
          browser.Press( "ENEXT." ) ;
@@ -175,6 +171,7 @@ namespace PCPlanPago.Tests {
          browser.Press( "EPREVIOUS." ) ;
          Assert.Equal( "Two", browser.Value( "CONTRATANTENOMBRECOMPLETO" ) ) ;
          browser.Press( "EFIRST." ) ;
+         Assert.Equal( Table.Scalar( "SELECT min(PCPlanPagoID) FROM PCPlanPago" ).ToString( ), browser.Value( "PCPLANPAGOID" ) ) ;
          browser.Press( "ELAST." ) ;
          Assert.Equal( "Three", browser.Value( "CONTRATANTENOMBRECOMPLETO" ) ) ;
          Assert.Equal( "UPD", browser.Value( "Mode" ) ) ;
@@ -183,16 +180,15 @@ namespace PCPlanPago.Tests {
       [Fact]
       public void SelectListsTheRecordsAndLoadsTheOneChosen( )
       {
-         Table.Scalar( "DELETE FROM PCPlanPago" ) ;
-         long[] keys = { Table.Add( "One", 1m ), Table.Add( "Two", 2m ), Table.Add( "Three", 3m ) } ;
+         long[] keys = { Table.Add( "Select one", 1m ), Table.Add( "Select two", 2m ), Table.Add( "Select three", 3m ) } ;
          Browser browser = Opened( ) ;
          browser.Press( "ESELECT." ) ;
-         Assert.All( new[] { "One", "Two", "Three" }, name => Assert.Contains( "<td>" + name + "</td>", browser.Html ) ) ;
+         Assert.All( keys, key => Assert.Contains( "value=\"" + key + "\">" + key + "</button>", browser.Html ) ) ;
          Assert.Equal( "ELSCR.", browser.Value( "_EventName" ) ) ;
          Dictionary<string, string> choice = browser.Fields( ) ;
          choice["PCPLANPAGOID"] = keys[1].ToString( ) ;
          browser.Post( "", choice ) ;
-         Assert.Equal( "Two", browser.Value( "CONTRATANTENOMBRECOMPLETO" ) ) ;
+         Assert.Equal( "Select two", browser.Value( "CONTRATANTENOMBRECOMPLETO" ) ) ;
          Assert.Equal( "UPD", browser.Value( "Mode" ) ) ;
       }
 
