@@ -46,7 +46,7 @@ http {
     listen $address:$port;
     root $top/web;
     location / { index pcplanpago.aspx; }
-    location ~ ^/bin/ { deny all; }
+    location ~ ^/bin/|\.config\$ { deny all; }
     location ~ \.aspx\$ {
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";

@@ -345,6 +345,7 @@ namespace GeneXus.Programs {
             /* Using cursor T000210 */
             pr_default.execute(8, new Object[] {A23PCPlanPagoID});
             pr_default.close(8);
+            Z23PCPlanPagoID = 0;
             GX_msglist.addItem(context.GetMessage( "GXM_sucdeleted", ""), 0, "");
             IsConfirmed = 0;
             AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));

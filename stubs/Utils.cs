@@ -32,11 +32,12 @@ namespace GeneXus.Utils {
          return LTrim( NToC( value, length, decimals, ".", "" ) ) ;
       }
 
-      /// <summary>The number with the given decimals, right-aligned in length characters.</summary>
+      /// <summary>The number with the given decimals, rounded half away from zero as the database
+      /// rounds, right-aligned in length characters.</summary>
       public static string NToC( decimal value, int length, int decimals, string decimalPoint, string thousandSeparator )
       {
          NumberFormatInfo format = new NumberFormatInfo { NumberDecimalSeparator = decimalPoint, NumberGroupSeparator = thousandSeparator } ;
-         string text = Math.Round( value, decimals ).ToString( ( thousandSeparator.Length > 0 ? "N" : "F" ) + decimals, format ) ;
+         string text = Math.Round( value, decimals, MidpointRounding.AwayFromZero ).ToString( ( thousandSeparator.Length > 0 ? "N" : "F" ) + decimals, format ) ;
          return text.PadLeft( length ) ;
       }
 

@@ -119,8 +119,9 @@ namespace PCPlanPago.Tests {
       {
          long key = Table.Add( "Before", 1m ) ;
          Browser browser = Loaded( key ) ;
-         browser.Press( "EENTER.", "CONTRATANTENOMBRECOMPLETO", "After", "ESTADOORDEN", "4" ) ;
+         browser.Press( "EENTER.", "CONTRATANTENOMBRECOMPLETO", "After", "ESTADOORDEN", "4", "PLANPAGOMONTO", "2.125" ) ;
          Assert.Contains( "Los datos fueron actualizados", browser.Messages( ) ) ;
+         Assert.Equal( "2.13", browser.Value( "PLANPAGOMONTO" ) ) ;
          Assert.Equal( "After", Table.Scalar( "SELECT ContratanteNombreCompleto FROM PCPlanPago WHERE PCPlanPagoID = @p0", key ) ) ;
          browser.Press( "EENTER.", "ESTADOORDEN", "5" ) ;
          Assert.Equal( (short)5, Table.Scalar( "SELECT EstadoOrden FROM PCPlanPago WHERE PCPlanPagoID = @p0", key ) ) ;
@@ -154,6 +155,8 @@ namespace PCPlanPago.Tests {
          Assert.Contains( "Los datos fueron eliminados", browser.Messages( ) ) ;
          Assert.Equal( "INS", browser.Value( "Mode" ) ) ;
          Assert.Equal( 0L, Table.Scalar( "SELECT count(*) FROM PCPlanPago WHERE PCPlanPagoID = @p0", key ) ) ;
+         browser.Press( "EENTER.", "CONTRATANTENOMBRECOMPLETO", "After delete" ) ;
+         Assert.Contains( "Los datos fueron agregados", browser.Messages( ) ) ;
       }
 
       [Fact]
