@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
    {
       protected void Process( )
       {
-         if ( ( GeneXus.Utils.StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
          {
             sEvt = cgiGet( "_EventName");
             EvtGridId = cgiGet( "_EventGridId");
@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
             if ( StringUtil.Len( sEvt) > 0 )
             {
                sEvtType = StringUtil.Left( sEvt, 1);
-               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               sEvt = StringUtil.Right( sEvt, StringUtil.Len( sEvt)-1);
                if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
                {
                   if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
                      sEvtType = StringUtil.Right( sEvt, 1);
                      if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                      {
-                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-1);
                         if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
                         {
                            context.wbHandled = 1;
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
          return "" ;
       }
 
-      public GeneXus.Utils.GxContentInfo GetContentInfo( )
+      public GxContentInfo GetContentInfo( )
       {
          return null;
       }
@@ -115,30 +115,30 @@ namespace GeneXus.Programs {
          if ( IsIns( ) )
          {
             bttBtn_delete_Enabled = 0;
-            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          }
       }
 
       protected void disable_std_buttons_dsp( )
       {
          bttBtn_delete_Visible = 0;
-         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
          bttBtn_first_Visible = 0;
-         AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_first_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_first_Visible, 5, 0), true);
          bttBtn_previous_Visible = 0;
-         AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_previous_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_previous_Visible, 5, 0), true);
          bttBtn_next_Visible = 0;
-         AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_next_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_next_Visible, 5, 0), true);
          bttBtn_last_Visible = 0;
-         AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_last_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_last_Visible, 5, 0), true);
          bttBtn_select_Visible = 0;
-         AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_select_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_select_Visible, 5, 0), true);
          bttBtn_delete_Visible = 0;
-         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
          if ( IsDsp( ) )
          {
             bttBtn_enter_Visible = 0;
-            AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+            AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_enter_Visible, 5, 0), true);
          }
          DisableAttributes023( ) ;
       }
@@ -285,22 +285,22 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
             bttBtn_delete_Enabled = 0;
-            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          }
          else
          {
             bttBtn_delete_Enabled = 1;
-            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+            AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          }
          if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
          {
             bttBtn_enter_Enabled = 0;
-            AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+            AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
          }
          else
          {
             bttBtn_enter_Enabled = 1;
-            AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+            AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
          }
       }
 
@@ -313,7 +313,7 @@ namespace GeneXus.Programs {
             RcdFound3 = 1;
             A4CorredorId = T00024_A4CorredorId[0];
             n4CorredorId = T00024_n4CorredorId[0];
-            AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( (decimal)(A4CorredorId), 10, 0));
+            AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( A4CorredorId, 10, 0));
             A5SesionId = T00024_A5SesionId[0];
             n5SesionId = T00024_n5SesionId[0];
             AssignAttri("", false, "A5SesionId", A5SesionId);
@@ -325,10 +325,10 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A19Estado", A19Estado);
             A20EstadoOrden = T00024_A20EstadoOrden[0];
             n20EstadoOrden = T00024_n20EstadoOrden[0];
-            AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( (decimal)(A20EstadoOrden), 4, 0));
+            AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( A20EstadoOrden, 4, 0));
             A6PlanPagoId = T00024_A6PlanPagoId[0];
             n6PlanPagoId = T00024_n6PlanPagoId[0];
-            AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( (decimal)(A6PlanPagoId), 10, 0));
+            AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( A6PlanPagoId, 10, 0));
             A7PlanPagoDocumentadoFolio = T00024_A7PlanPagoDocumentadoFolio[0];
             n7PlanPagoDocumentadoFolio = T00024_n7PlanPagoDocumentadoFolio[0];
             AssignAttri("", false, "A7PlanPagoDocumentadoFolio", A7PlanPagoDocumentadoFolio);
@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A9PolizaEndosoNumeros", A9PolizaEndosoNumeros);
             A10PlanPagoCuotas = T00024_A10PlanPagoCuotas[0];
             n10PlanPagoCuotas = T00024_n10PlanPagoCuotas[0];
-            AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A10PlanPagoCuotas), 4, 0));
+            AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( A10PlanPagoCuotas, 4, 0));
             A11ContratanteNombreCompleto = T00024_A11ContratanteNombreCompleto[0];
             n11ContratanteNombreCompleto = T00024_n11ContratanteNombreCompleto[0];
             AssignAttri("", false, "A11ContratanteNombreCompleto", A11ContratanteNombreCompleto);
@@ -382,13 +382,13 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A77PlanPagoDetalleValor", StringUtil.LTrimStr( A77PlanPagoDetalleValor, 15, 2));
             A78PlanPagoCantidadCuotas = T00024_A78PlanPagoCantidadCuotas[0];
             n78PlanPagoCantidadCuotas = T00024_n78PlanPagoCantidadCuotas[0];
-            AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A78PlanPagoCantidadCuotas), 4, 0));
+            AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( A78PlanPagoCantidadCuotas, 4, 0));
             A79CuotasVSTotalCuotas = T00024_A79CuotasVSTotalCuotas[0];
             n79CuotasVSTotalCuotas = T00024_n79CuotasVSTotalCuotas[0];
             AssignAttri("", false, "A79CuotasVSTotalCuotas", A79CuotasVSTotalCuotas);
             A127TesoreriaPagoFolio = T00024_A127TesoreriaPagoFolio[0];
             n127TesoreriaPagoFolio = T00024_n127TesoreriaPagoFolio[0];
-            AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A127TesoreriaPagoFolio), 10, 0));
+            AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( A127TesoreriaPagoFolio, 10, 0));
             A128TesoreriaPagoFolioComprobante = T00024_A128TesoreriaPagoFolioComprobante[0];
             n128TesoreriaPagoFolioComprobante = T00024_n128TesoreriaPagoFolioComprobante[0];
             AssignAttri("", false, "A128TesoreriaPagoFolioComprobante", A128TesoreriaPagoFolioComprobante);
@@ -406,7 +406,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A167FechaPago", context.localUtil.Format(A167FechaPago, "99/99/99"));
             A96FacturaId = T00024_A96FacturaId[0];
             n96FacturaId = T00024_n96FacturaId[0];
-            AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( (decimal)(A96FacturaId), 10, 0));
+            AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( A96FacturaId, 10, 0));
             A274DocumentoTributarioCodigo = T00024_A274DocumentoTributarioCodigo[0];
             n274DocumentoTributarioCodigo = T00024_n274DocumentoTributarioCodigo[0];
             AssignAttri("", false, "A274DocumentoTributarioCodigo", A274DocumentoTributarioCodigo);

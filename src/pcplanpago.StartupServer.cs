@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
             Z11ContratanteNombreCompleto = cgiGet( "Z11ContratanteNombreCompleto");
             n11ContratanteNombreCompleto = (String.IsNullOrEmpty(StringUtil.RTrim( A11ContratanteNombreCompleto)) ? true : false);
             Z12PlanPagoMonto = context.localUtil.CToN( cgiGet( "Z12PlanPagoMonto"), ",", ".");
-            n12PlanPagoMonto = ((Convert.ToDecimal(0)==A12PlanPagoMonto) ? true : false);
+            n12PlanPagoMonto = ((0==A12PlanPagoMonto) ? true : false);
             Z13ContratanteRut = cgiGet( "Z13ContratanteRut");
             n13ContratanteRut = (String.IsNullOrEmpty(StringUtil.RTrim( A13ContratanteRut)) ? true : false);
             Z14PlanPagoDetalleVencimiento = context.localUtil.CToD( cgiGet( "Z14PlanPagoDetalleVencimiento"), 0);
@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
             Z76MonedaPlanPagoCodigo = cgiGet( "Z76MonedaPlanPagoCodigo");
             n76MonedaPlanPagoCodigo = (String.IsNullOrEmpty(StringUtil.RTrim( A76MonedaPlanPagoCodigo)) ? true : false);
             Z77PlanPagoDetalleValor = context.localUtil.CToN( cgiGet( "Z77PlanPagoDetalleValor"), ",", ".");
-            n77PlanPagoDetalleValor = ((Convert.ToDecimal(0)==A77PlanPagoDetalleValor) ? true : false);
+            n77PlanPagoDetalleValor = ((0==A77PlanPagoDetalleValor) ? true : false);
             Z78PlanPagoCantidadCuotas = (short)(context.localUtil.CToN( cgiGet( "Z78PlanPagoCantidadCuotas"), ",", "."));
             n78PlanPagoCantidadCuotas = ((0==A78PlanPagoCantidadCuotas) ? true : false);
             Z79CuotasVSTotalCuotas = cgiGet( "Z79CuotasVSTotalCuotas");
@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
             Gx_mode = cgiGet( "Mode");
-            if ( ( ( context.localUtil.CToN( cgiGet( edtPCPlanPagoID_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtPCPlanPagoID_Internalname), ",", ".") > Convert.ToDecimal(9999999999L)) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPCPlanPagoID_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPCPlanPagoID_Internalname), ",", ".") > 9999999999L) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PCPLANPAGOID");
                AnyError = 1;
@@ -88,14 +88,14 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A23PCPlanPagoID = 0;
-               AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( (decimal)(A23PCPlanPagoID), 10, 0));
+               AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( A23PCPlanPagoID, 10, 0));
             }
             else
             {
                A23PCPlanPagoID = (long)(context.localUtil.CToN( cgiGet( edtPCPlanPagoID_Internalname), ",", "."));
-               AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( (decimal)(A23PCPlanPagoID), 10, 0));
+               AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( A23PCPlanPagoID, 10, 0));
             }
-            if ( ( ( context.localUtil.CToN( cgiGet( edtCorredorId_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtCorredorId_Internalname), ",", ".") > Convert.ToDecimal(9999999999L)) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtCorredorId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCorredorId_Internalname), ",", ".") > 9999999999L) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CORREDORID");
                AnyError = 1;
@@ -104,13 +104,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A4CorredorId = 0;
                n4CorredorId = false;
-               AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( (decimal)(A4CorredorId), 10, 0));
+               AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( A4CorredorId, 10, 0));
             }
             else
             {
                A4CorredorId = (long)(context.localUtil.CToN( cgiGet( edtCorredorId_Internalname), ",", "."));
                n4CorredorId = false;
-               AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( (decimal)(A4CorredorId), 10, 0));
+               AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( A4CorredorId, 10, 0));
             }
             n4CorredorId = ((0==A4CorredorId) ? true : false);
             A5SesionId = cgiGet( edtSesionId_Internalname);
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
             n19Estado = false;
             AssignAttri("", false, "A19Estado", A19Estado);
             n19Estado = (String.IsNullOrEmpty(StringUtil.RTrim( A19Estado)) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtEstadoOrden_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtEstadoOrden_Internalname), ",", ".") > Convert.ToDecimal(9999)) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtEstadoOrden_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtEstadoOrden_Internalname), ",", ".") > 9999) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "ESTADOORDEN");
                AnyError = 1;
@@ -135,16 +135,16 @@ namespace GeneXus.Programs {
                wbErr = true;
                A20EstadoOrden = 0;
                n20EstadoOrden = false;
-               AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( (decimal)(A20EstadoOrden), 4, 0));
+               AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( A20EstadoOrden, 4, 0));
             }
             else
             {
                A20EstadoOrden = (short)(context.localUtil.CToN( cgiGet( edtEstadoOrden_Internalname), ",", "."));
                n20EstadoOrden = false;
-               AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( (decimal)(A20EstadoOrden), 4, 0));
+               AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( A20EstadoOrden, 4, 0));
             }
             n20EstadoOrden = ((0==A20EstadoOrden) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoId_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtPlanPagoId_Internalname), ",", ".") > Convert.ToDecimal(9999999999L)) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPagoId_Internalname), ",", ".") > 9999999999L) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGOID");
                AnyError = 1;
@@ -153,13 +153,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A6PlanPagoId = 0;
                n6PlanPagoId = false;
-               AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( (decimal)(A6PlanPagoId), 10, 0));
+               AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( A6PlanPagoId, 10, 0));
             }
             else
             {
                A6PlanPagoId = (long)(context.localUtil.CToN( cgiGet( edtPlanPagoId_Internalname), ",", "."));
                n6PlanPagoId = false;
-               AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( (decimal)(A6PlanPagoId), 10, 0));
+               AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( A6PlanPagoId, 10, 0));
             }
             n6PlanPagoId = ((0==A6PlanPagoId) ? true : false);
             A7PlanPagoDocumentadoFolio = cgiGet( edtPlanPagoDocumentadoFolio_Internalname);
@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
             n9PolizaEndosoNumeros = false;
             AssignAttri("", false, "A9PolizaEndosoNumeros", A9PolizaEndosoNumeros);
             n9PolizaEndosoNumeros = (String.IsNullOrEmpty(StringUtil.RTrim( A9PolizaEndosoNumeros)) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoCuotas_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtPlanPagoCuotas_Internalname), ",", ".") > Convert.ToDecimal(9999)) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoCuotas_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPagoCuotas_Internalname), ",", ".") > 9999) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGOCUOTAS");
                AnyError = 1;
@@ -183,20 +183,20 @@ namespace GeneXus.Programs {
                wbErr = true;
                A10PlanPagoCuotas = 0;
                n10PlanPagoCuotas = false;
-               AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A10PlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( A10PlanPagoCuotas, 4, 0));
             }
             else
             {
                A10PlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( edtPlanPagoCuotas_Internalname), ",", "."));
                n10PlanPagoCuotas = false;
-               AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A10PlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( A10PlanPagoCuotas, 4, 0));
             }
             n10PlanPagoCuotas = ((0==A10PlanPagoCuotas) ? true : false);
             A11ContratanteNombreCompleto = cgiGet( edtContratanteNombreCompleto_Internalname);
             n11ContratanteNombreCompleto = false;
             AssignAttri("", false, "A11ContratanteNombreCompleto", A11ContratanteNombreCompleto);
             n11ContratanteNombreCompleto = (String.IsNullOrEmpty(StringUtil.RTrim( A11ContratanteNombreCompleto)) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoMonto_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtPlanPagoMonto_Internalname), ",", ".") > 999999999999.99m ) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoMonto_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPagoMonto_Internalname), ",", ".") > 999999999999.99m ) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGOMONTO");
                AnyError = 1;
@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
                n12PlanPagoMonto = false;
                AssignAttri("", false, "A12PlanPagoMonto", StringUtil.LTrimStr( A12PlanPagoMonto, 15, 2));
             }
-            n12PlanPagoMonto = ((Convert.ToDecimal(0)==A12PlanPagoMonto) ? true : false);
+            n12PlanPagoMonto = ((0==A12PlanPagoMonto) ? true : false);
             A13ContratanteRut = cgiGet( edtContratanteRut_Internalname);
             n13ContratanteRut = false;
             AssignAttri("", false, "A13ContratanteRut", A13ContratanteRut);
@@ -301,7 +301,7 @@ namespace GeneXus.Programs {
                GX_FocusControl = edtConsultaFechaHora_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A22ConsultaFechaHora = (DateTime)(DateTime.MinValue);
+               A22ConsultaFechaHora = DateTime.MinValue;
                n22ConsultaFechaHora = false;
                AssignAttri("", false, "A22ConsultaFechaHora", context.localUtil.TToC( A22ConsultaFechaHora, 10, 12, 0, 3, "/", ":", " "));
             }
@@ -324,7 +324,7 @@ namespace GeneXus.Programs {
             n76MonedaPlanPagoCodigo = false;
             AssignAttri("", false, "A76MonedaPlanPagoCodigo", A76MonedaPlanPagoCodigo);
             n76MonedaPlanPagoCodigo = (String.IsNullOrEmpty(StringUtil.RTrim( A76MonedaPlanPagoCodigo)) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoDetalleValor_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtPlanPagoDetalleValor_Internalname), ",", ".") > 999999999999.99m ) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoDetalleValor_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPagoDetalleValor_Internalname), ",", ".") > 999999999999.99m ) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGODETALLEVALOR");
                AnyError = 1;
@@ -341,8 +341,8 @@ namespace GeneXus.Programs {
                n77PlanPagoDetalleValor = false;
                AssignAttri("", false, "A77PlanPagoDetalleValor", StringUtil.LTrimStr( A77PlanPagoDetalleValor, 15, 2));
             }
-            n77PlanPagoDetalleValor = ((Convert.ToDecimal(0)==A77PlanPagoDetalleValor) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoCantidadCuotas_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtPlanPagoCantidadCuotas_Internalname), ",", ".") > Convert.ToDecimal(9999)) ) )
+            n77PlanPagoDetalleValor = ((0==A77PlanPagoDetalleValor) ? true : false);
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPlanPagoCantidadCuotas_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPagoCantidadCuotas_Internalname), ",", ".") > 9999) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGOCANTIDADCUOTAS");
                AnyError = 1;
@@ -351,20 +351,20 @@ namespace GeneXus.Programs {
                wbErr = true;
                A78PlanPagoCantidadCuotas = 0;
                n78PlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A78PlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( A78PlanPagoCantidadCuotas, 4, 0));
             }
             else
             {
                A78PlanPagoCantidadCuotas = (short)(context.localUtil.CToN( cgiGet( edtPlanPagoCantidadCuotas_Internalname), ",", "."));
                n78PlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A78PlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( A78PlanPagoCantidadCuotas, 4, 0));
             }
             n78PlanPagoCantidadCuotas = ((0==A78PlanPagoCantidadCuotas) ? true : false);
             A79CuotasVSTotalCuotas = cgiGet( edtCuotasVSTotalCuotas_Internalname);
             n79CuotasVSTotalCuotas = false;
             AssignAttri("", false, "A79CuotasVSTotalCuotas", A79CuotasVSTotalCuotas);
             n79CuotasVSTotalCuotas = (String.IsNullOrEmpty(StringUtil.RTrim( A79CuotasVSTotalCuotas)) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtTesoreriaPagoFolio_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtTesoreriaPagoFolio_Internalname), ",", ".") > Convert.ToDecimal(9999999999L)) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtTesoreriaPagoFolio_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtTesoreriaPagoFolio_Internalname), ",", ".") > 9999999999L) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "TESORERIAPAGOFOLIO");
                AnyError = 1;
@@ -373,13 +373,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A127TesoreriaPagoFolio = 0;
                n127TesoreriaPagoFolio = false;
-               AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A127TesoreriaPagoFolio), 10, 0));
+               AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( A127TesoreriaPagoFolio, 10, 0));
             }
             else
             {
                A127TesoreriaPagoFolio = (long)(context.localUtil.CToN( cgiGet( edtTesoreriaPagoFolio_Internalname), ",", "."));
                n127TesoreriaPagoFolio = false;
-               AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A127TesoreriaPagoFolio), 10, 0));
+               AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( A127TesoreriaPagoFolio, 10, 0));
             }
             n127TesoreriaPagoFolio = ((0==A127TesoreriaPagoFolio) ? true : false);
             A128TesoreriaPagoFolioComprobante = cgiGet( edtTesoreriaPagoFolioComprobante_Internalname);
@@ -416,7 +416,7 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "A167FechaPago", context.localUtil.Format(A167FechaPago, "99/99/99"));
             }
             n167FechaPago = ((DateTime.MinValue==A167FechaPago) ? true : false);
-            if ( ( ( context.localUtil.CToN( cgiGet( edtFacturaId_Internalname), ",", ".") < Convert.ToDecimal(0)) || ( context.localUtil.CToN( cgiGet( edtFacturaId_Internalname), ",", ".") > Convert.ToDecimal(9999999999L)) ) )
+            if ( ( ( context.localUtil.CToN( cgiGet( edtFacturaId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtFacturaId_Internalname), ",", ".") > 9999999999L) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FACTURAID");
                AnyError = 1;
@@ -425,13 +425,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A96FacturaId = 0;
                n96FacturaId = false;
-               AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( (decimal)(A96FacturaId), 10, 0));
+               AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( A96FacturaId, 10, 0));
             }
             else
             {
                A96FacturaId = (long)(context.localUtil.CToN( cgiGet( edtFacturaId_Internalname), ",", "."));
                n96FacturaId = false;
-               AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( (decimal)(A96FacturaId), 10, 0));
+               AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( A96FacturaId, 10, 0));
             }
             n96FacturaId = ((0==A96FacturaId) ? true : false);
             A274DocumentoTributarioCodigo = cgiGet( edtDocumentoTributarioCodigo_Internalname);
@@ -449,7 +449,7 @@ namespace GeneXus.Programs {
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);
                A23PCPlanPagoID = (long)(NumberUtil.Val( GetNextPar( ), "."));
-               AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( (decimal)(A23PCPlanPagoID), 10, 0));
+               AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( A23PCPlanPagoID, 10, 0));
                getEqualNoModal( ) ;
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);

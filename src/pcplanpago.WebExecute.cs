@@ -55,17 +55,17 @@ namespace GeneXus.Programs {
          else
          {
             context.WriteHtmlText( "<div id=\""+divTablemain_Internalname+"\">") ;
-            GxWebStd.gx_single_line_edit( context, edtPCPlanPagoID_Internalname, StringUtil.LTrimStr( (decimal)(A23PCPlanPagoID), 10, 0), "PCPlan Pago ID", edtPCPlanPagoID_Enabled) ;
-            GxWebStd.gx_single_line_edit( context, edtCorredorId_Internalname, StringUtil.LTrimStr( (decimal)(A4CorredorId), 10, 0), "Corredor Id", edtCorredorId_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtPCPlanPagoID_Internalname, StringUtil.LTrimStr( A23PCPlanPagoID, 10, 0), "PCPlan Pago ID", edtPCPlanPagoID_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtCorredorId_Internalname, StringUtil.LTrimStr( A4CorredorId, 10, 0), "Corredor Id", edtCorredorId_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtSesionId_Internalname, A5SesionId, "Sesion Id", edtSesionId_Enabled) ;
             GxWebStd.gx_combobox_ctrl1( context, cmbTipoPresentacion, cmbTipoPresentacion_Internalname, StringUtil.RTrim( A21TipoPresentacion), "Tipo Presentacion", cmbTipoPresentacion.Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtEstado_Internalname, A19Estado, "Estado", edtEstado_Enabled) ;
-            GxWebStd.gx_single_line_edit( context, edtEstadoOrden_Internalname, StringUtil.LTrimStr( (decimal)(A20EstadoOrden), 4, 0), "Estado Orden", edtEstadoOrden_Enabled) ;
-            GxWebStd.gx_single_line_edit( context, edtPlanPagoId_Internalname, StringUtil.LTrimStr( (decimal)(A6PlanPagoId), 10, 0), "Plan Pago Id", edtPlanPagoId_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtEstadoOrden_Internalname, StringUtil.LTrimStr( A20EstadoOrden, 4, 0), "Estado Orden", edtEstadoOrden_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtPlanPagoId_Internalname, StringUtil.LTrimStr( A6PlanPagoId, 10, 0), "Plan Pago Id", edtPlanPagoId_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtPlanPagoDocumentadoFolio_Internalname, A7PlanPagoDocumentadoFolio, "Plan Pago Documentado Folio", edtPlanPagoDocumentadoFolio_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtPolizaNumero_Internalname, A8PolizaNumero, "Poliza Numero", edtPolizaNumero_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtPolizaEndosoNumeros_Internalname, A9PolizaEndosoNumeros, "Poliza Endoso Numeros", edtPolizaEndosoNumeros_Enabled) ;
-            GxWebStd.gx_single_line_edit( context, edtPlanPagoCuotas_Internalname, StringUtil.LTrimStr( (decimal)(A10PlanPagoCuotas), 4, 0), "Plan Pago Cuotas", edtPlanPagoCuotas_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtPlanPagoCuotas_Internalname, StringUtil.LTrimStr( A10PlanPagoCuotas, 4, 0), "Plan Pago Cuotas", edtPlanPagoCuotas_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtContratanteNombreCompleto_Internalname, A11ContratanteNombreCompleto, "Contratante Nombre Completo", edtContratanteNombreCompleto_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtPlanPagoMonto_Internalname, StringUtil.LTrimStr( A12PlanPagoMonto, 15, 2), "Plan Pago Monto", edtPlanPagoMonto_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtContratanteRut_Internalname, A13ContratanteRut, "Contratante Rut", edtContratanteRut_Enabled) ;
@@ -79,15 +79,15 @@ namespace GeneXus.Programs {
             GxWebStd.gx_checkbox_ctrl( context, chkPolizaRenovacion_Internalname, A75PolizaRenovacion, "Poliza Renovacion", chkPolizaRenovacion.Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtMonedaPlanPagoCodigo_Internalname, A76MonedaPlanPagoCodigo, "Moneda Plan Pago Codigo", edtMonedaPlanPagoCodigo_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtPlanPagoDetalleValor_Internalname, StringUtil.LTrimStr( A77PlanPagoDetalleValor, 15, 2), "Plan Pago Detalle Valor", edtPlanPagoDetalleValor_Enabled) ;
-            GxWebStd.gx_single_line_edit( context, edtPlanPagoCantidadCuotas_Internalname, StringUtil.LTrimStr( (decimal)(A78PlanPagoCantidadCuotas), 4, 0), "Plan Pago Cantidad Cuotas", edtPlanPagoCantidadCuotas_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtPlanPagoCantidadCuotas_Internalname, StringUtil.LTrimStr( A78PlanPagoCantidadCuotas, 4, 0), "Plan Pago Cantidad Cuotas", edtPlanPagoCantidadCuotas_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtCuotasVSTotalCuotas_Internalname, A79CuotasVSTotalCuotas, "Cuotas VSTotal Cuotas", edtCuotasVSTotalCuotas_Enabled) ;
-            GxWebStd.gx_single_line_edit( context, edtTesoreriaPagoFolio_Internalname, StringUtil.LTrimStr( (decimal)(A127TesoreriaPagoFolio), 10, 0), "Tesoreria Pago Folio", edtTesoreriaPagoFolio_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtTesoreriaPagoFolio_Internalname, StringUtil.LTrimStr( A127TesoreriaPagoFolio, 10, 0), "Tesoreria Pago Folio", edtTesoreriaPagoFolio_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtTesoreriaPagoFolioComprobante_Internalname, A128TesoreriaPagoFolioComprobante, "Tesoreria Pago Folio Comprobante", edtTesoreriaPagoFolioComprobante_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtFacturaFolioTributario_Internalname, A156FacturaFolioTributario, "Factura Folio Tributario", edtFacturaFolioTributario_Enabled) ;
             GxWebStd.gx_checkbox_ctrl( context, chkPolizaReaseguroFacultativo_Internalname, A157PolizaReaseguroFacultativo, "Poliza Reaseguro Facultativo", chkPolizaReaseguroFacultativo.Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtEstadoComprobantePago_Internalname, A160EstadoComprobantePago, "Estado Comprobante Pago", edtEstadoComprobantePago_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtFechaPago_Internalname, context.localUtil.Format(A167FechaPago, "99/99/99"), "Fecha Pago", edtFechaPago_Enabled) ;
-            GxWebStd.gx_single_line_edit( context, edtFacturaId_Internalname, StringUtil.LTrimStr( (decimal)(A96FacturaId), 10, 0), "Factura Id", edtFacturaId_Enabled) ;
+            GxWebStd.gx_single_line_edit( context, edtFacturaId_Internalname, StringUtil.LTrimStr( A96FacturaId, 10, 0), "Factura Id", edtFacturaId_Enabled) ;
             GxWebStd.gx_single_line_edit( context, edtDocumentoTributarioCodigo_Internalname, A274DocumentoTributarioCodigo, "Documento Tributario Codigo", edtDocumentoTributarioCodigo_Enabled) ;
             GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, bttBtn_enter_Enabled) ;
             if ( bttBtn_cancel_Visible != 0 )
@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
          {
             /* Using cursor T00024 */
             pr_default.execute(2, new Object[] {T000211_A23PCPlanPagoID[0]});
-            context.WriteHtmlText( "<tr><td><button type=\"submit\" name=\""+edtPCPlanPagoID_Internalname+"\" value=\""+StringUtil.LTrimStr( (decimal)(T00024_A23PCPlanPagoID[0]), 10, 0)+"\">"+StringUtil.LTrimStr( (decimal)(T00024_A23PCPlanPagoID[0]), 10, 0)+"</button></td><td>"+StringUtil.LTrimStr( (decimal)(T00024_A4CorredorId[0]), 10, 0)+"</td><td>"+HttpUtility.HtmlEncode( T00024_A8PolizaNumero[0])+"</td><td>"+HttpUtility.HtmlEncode( T00024_A11ContratanteNombreCompleto[0])+"</td><td>"+StringUtil.LTrimStr( T00024_A12PlanPagoMonto[0], 15, 2)+"</td></tr>") ;
+            context.WriteHtmlText( "<tr><td><button type=\"submit\" name=\""+edtPCPlanPagoID_Internalname+"\" value=\""+StringUtil.LTrimStr( T00024_A23PCPlanPagoID[0], 10, 0)+"\">"+StringUtil.LTrimStr( T00024_A23PCPlanPagoID[0], 10, 0)+"</button></td><td>"+StringUtil.LTrimStr( T00024_A4CorredorId[0], 10, 0)+"</td><td>"+HttpUtility.HtmlEncode( T00024_A8PolizaNumero[0])+"</td><td>"+HttpUtility.HtmlEncode( T00024_A11ContratanteNombreCompleto[0])+"</td><td>"+StringUtil.LTrimStr( T00024_A12PlanPagoMonto[0], 15, 2)+"</td></tr>") ;
             pr_default.close(2);
             pr_default.readNext(9);
          }
@@ -131,16 +131,16 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void SendCloseFormHiddens( )
       {
-         GxWebStd.gx_hidden_field( context, "Z23PCPlanPagoID", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z23PCPlanPagoID), 10, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z4CorredorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z4CorredorId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z23PCPlanPagoID", StringUtil.LTrim( StringUtil.NToC( Z23PCPlanPagoID, 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z4CorredorId", StringUtil.LTrim( StringUtil.NToC( Z4CorredorId, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z5SesionId", Z5SesionId);
          GxWebStd.gx_hidden_field( context, "Z21TipoPresentacion", Z21TipoPresentacion);
          GxWebStd.gx_hidden_field( context, "Z19Estado", Z19Estado);
-         GxWebStd.gx_hidden_field( context, "Z20EstadoOrden", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z20EstadoOrden), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z6PlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z6PlanPagoId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z20EstadoOrden", StringUtil.LTrim( StringUtil.NToC( Z20EstadoOrden, 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z6PlanPagoId", StringUtil.LTrim( StringUtil.NToC( Z6PlanPagoId, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z7PlanPagoDocumentadoFolio", Z7PlanPagoDocumentadoFolio);
          GxWebStd.gx_hidden_field( context, "Z9PolizaEndosoNumeros", Z9PolizaEndosoNumeros);
-         GxWebStd.gx_hidden_field( context, "Z10PlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z10PlanPagoCuotas), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z10PlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( Z10PlanPagoCuotas, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z11ContratanteNombreCompleto", Z11ContratanteNombreCompleto);
          GxWebStd.gx_hidden_field( context, "Z12PlanPagoMonto", StringUtil.LTrim( StringUtil.NToC( Z12PlanPagoMonto, 15, 2, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z13ContratanteRut", Z13ContratanteRut);
@@ -154,18 +154,18 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z75PolizaRenovacion", StringUtil.BoolToStr( Z75PolizaRenovacion));
          GxWebStd.gx_hidden_field( context, "Z76MonedaPlanPagoCodigo", Z76MonedaPlanPagoCodigo);
          GxWebStd.gx_hidden_field( context, "Z77PlanPagoDetalleValor", StringUtil.LTrim( StringUtil.NToC( Z77PlanPagoDetalleValor, 15, 2, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z78PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z78PlanPagoCantidadCuotas), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z78PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( Z78PlanPagoCantidadCuotas, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z79CuotasVSTotalCuotas", Z79CuotasVSTotalCuotas);
-         GxWebStd.gx_hidden_field( context, "Z127TesoreriaPagoFolio", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z127TesoreriaPagoFolio), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z127TesoreriaPagoFolio", StringUtil.LTrim( StringUtil.NToC( Z127TesoreriaPagoFolio, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z128TesoreriaPagoFolioComprobante", Z128TesoreriaPagoFolioComprobante);
          GxWebStd.gx_hidden_field( context, "Z156FacturaFolioTributario", Z156FacturaFolioTributario);
          GxWebStd.gx_hidden_field( context, "Z157PolizaReaseguroFacultativo", StringUtil.BoolToStr( Z157PolizaReaseguroFacultativo));
          GxWebStd.gx_hidden_field( context, "Z160EstadoComprobantePago", Z160EstadoComprobantePago);
          GxWebStd.gx_hidden_field( context, "Z167FechaPago", context.localUtil.Format(Z167FechaPago, "99/99/99"));
-         GxWebStd.gx_hidden_field( context, "Z96FacturaId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z96FacturaId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z96FacturaId", StringUtil.LTrim( StringUtil.NToC( Z96FacturaId, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z274DocumentoTributarioCodigo", Z274DocumentoTributarioCodigo);
-         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( IsConfirmed, 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( IsModified, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
       }
 
@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void send_integrity_footer_hashes( )
       {
-         GxWebStd.gx_hidden_field( context, "gxhash_Mode", GetHash( StringUtil.RTrim( Gx_mode)+StringUtil.LTrimStr( (decimal)(Z23PCPlanPagoID), 10, 0), GXKey));
+         GxWebStd.gx_hidden_field( context, "gxhash_Mode", GetHash( StringUtil.RTrim( Gx_mode)+StringUtil.LTrimStr( Z23PCPlanPagoID, 10, 0), GXKey));
       }
 
       protected void assign_properties_default( )
@@ -187,73 +187,73 @@ namespace GeneXus.Programs {
       protected void DisableAttributes023( )
       {
          edtPCPlanPagoID_Enabled = 0;
-         AssignProp("", false, edtPCPlanPagoID_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCPlanPagoID_Enabled), 5, 0), true);
+         AssignProp("", false, edtPCPlanPagoID_Internalname, "Enabled", StringUtil.LTrimStr( edtPCPlanPagoID_Enabled, 5, 0), true);
          edtCorredorId_Enabled = 0;
-         AssignProp("", false, edtCorredorId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorredorId_Enabled), 5, 0), true);
+         AssignProp("", false, edtCorredorId_Internalname, "Enabled", StringUtil.LTrimStr( edtCorredorId_Enabled, 5, 0), true);
          edtSesionId_Enabled = 0;
-         AssignProp("", false, edtSesionId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtSesionId_Enabled), 5, 0), true);
+         AssignProp("", false, edtSesionId_Internalname, "Enabled", StringUtil.LTrimStr( edtSesionId_Enabled, 5, 0), true);
          cmbTipoPresentacion.Enabled = 0;
-         AssignProp("", false, cmbTipoPresentacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbTipoPresentacion.Enabled), 5, 0), true);
+         AssignProp("", false, cmbTipoPresentacion_Internalname, "Enabled", StringUtil.LTrimStr( cmbTipoPresentacion.Enabled, 5, 0), true);
          edtEstado_Enabled = 0;
-         AssignProp("", false, edtEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtEstado_Enabled), 5, 0), true);
+         AssignProp("", false, edtEstado_Internalname, "Enabled", StringUtil.LTrimStr( edtEstado_Enabled, 5, 0), true);
          edtEstadoOrden_Enabled = 0;
-         AssignProp("", false, edtEstadoOrden_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtEstadoOrden_Enabled), 5, 0), true);
+         AssignProp("", false, edtEstadoOrden_Internalname, "Enabled", StringUtil.LTrimStr( edtEstadoOrden_Enabled, 5, 0), true);
          edtPlanPagoId_Enabled = 0;
-         AssignProp("", false, edtPlanPagoId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoId_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoId_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoId_Enabled, 5, 0), true);
          edtPlanPagoDocumentadoFolio_Enabled = 0;
-         AssignProp("", false, edtPlanPagoDocumentadoFolio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoDocumentadoFolio_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoDocumentadoFolio_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoDocumentadoFolio_Enabled, 5, 0), true);
          edtPolizaNumero_Enabled = 0;
-         AssignProp("", false, edtPolizaNumero_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaNumero_Enabled), 5, 0), true);
+         AssignProp("", false, edtPolizaNumero_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaNumero_Enabled, 5, 0), true);
          edtPolizaEndosoNumeros_Enabled = 0;
-         AssignProp("", false, edtPolizaEndosoNumeros_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaEndosoNumeros_Enabled), 5, 0), true);
+         AssignProp("", false, edtPolizaEndosoNumeros_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaEndosoNumeros_Enabled, 5, 0), true);
          edtPlanPagoCuotas_Enabled = 0;
-         AssignProp("", false, edtPlanPagoCuotas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoCuotas_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoCuotas_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoCuotas_Enabled, 5, 0), true);
          edtContratanteNombreCompleto_Enabled = 0;
-         AssignProp("", false, edtContratanteNombreCompleto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtContratanteNombreCompleto_Enabled), 5, 0), true);
+         AssignProp("", false, edtContratanteNombreCompleto_Internalname, "Enabled", StringUtil.LTrimStr( edtContratanteNombreCompleto_Enabled, 5, 0), true);
          edtPlanPagoMonto_Enabled = 0;
-         AssignProp("", false, edtPlanPagoMonto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoMonto_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoMonto_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoMonto_Enabled, 5, 0), true);
          edtContratanteRut_Enabled = 0;
-         AssignProp("", false, edtContratanteRut_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtContratanteRut_Enabled), 5, 0), true);
+         AssignProp("", false, edtContratanteRut_Internalname, "Enabled", StringUtil.LTrimStr( edtContratanteRut_Enabled, 5, 0), true);
          edtPlanPagoDetalleVencimiento_Enabled = 0;
-         AssignProp("", false, edtPlanPagoDetalleVencimiento_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoDetalleVencimiento_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoDetalleVencimiento_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoDetalleVencimiento_Enabled, 5, 0), true);
          edtPlanPagoDetalleFechaPago_Enabled = 0;
-         AssignProp("", false, edtPlanPagoDetalleFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoDetalleFechaPago_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoDetalleFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoDetalleFechaPago_Enabled, 5, 0), true);
          edtPolizaVigenciaDesde_Enabled = 0;
-         AssignProp("", false, edtPolizaVigenciaDesde_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaVigenciaDesde_Enabled), 5, 0), true);
+         AssignProp("", false, edtPolizaVigenciaDesde_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaVigenciaDesde_Enabled, 5, 0), true);
          edtPolizaVigenciaHasta_Enabled = 0;
-         AssignProp("", false, edtPolizaVigenciaHasta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaVigenciaHasta_Enabled), 5, 0), true);
+         AssignProp("", false, edtPolizaVigenciaHasta_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaVigenciaHasta_Enabled, 5, 0), true);
          edtVigenciaPoliza_Enabled = 0;
-         AssignProp("", false, edtVigenciaPoliza_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtVigenciaPoliza_Enabled), 5, 0), true);
+         AssignProp("", false, edtVigenciaPoliza_Internalname, "Enabled", StringUtil.LTrimStr( edtVigenciaPoliza_Enabled, 5, 0), true);
          edtConsultaFechaHora_Enabled = 0;
-         AssignProp("", false, edtConsultaFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtConsultaFechaHora_Enabled), 5, 0), true);
+         AssignProp("", false, edtConsultaFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( edtConsultaFechaHora_Enabled, 5, 0), true);
          edtPolizaPadre_Enabled = 0;
-         AssignProp("", false, edtPolizaPadre_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPolizaPadre_Enabled), 5, 0), true);
+         AssignProp("", false, edtPolizaPadre_Internalname, "Enabled", StringUtil.LTrimStr( edtPolizaPadre_Enabled, 5, 0), true);
          chkPolizaRenovacion.Enabled = 0;
-         AssignProp("", false, chkPolizaRenovacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPolizaRenovacion.Enabled), 5, 0), true);
+         AssignProp("", false, chkPolizaRenovacion_Internalname, "Enabled", StringUtil.LTrimStr( chkPolizaRenovacion.Enabled, 5, 0), true);
          edtMonedaPlanPagoCodigo_Enabled = 0;
-         AssignProp("", false, edtMonedaPlanPagoCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtMonedaPlanPagoCodigo_Enabled), 5, 0), true);
+         AssignProp("", false, edtMonedaPlanPagoCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtMonedaPlanPagoCodigo_Enabled, 5, 0), true);
          edtPlanPagoDetalleValor_Enabled = 0;
-         AssignProp("", false, edtPlanPagoDetalleValor_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoDetalleValor_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoDetalleValor_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoDetalleValor_Enabled, 5, 0), true);
          edtPlanPagoCantidadCuotas_Enabled = 0;
-         AssignProp("", false, edtPlanPagoCantidadCuotas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPagoCantidadCuotas_Enabled), 5, 0), true);
+         AssignProp("", false, edtPlanPagoCantidadCuotas_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPagoCantidadCuotas_Enabled, 5, 0), true);
          edtCuotasVSTotalCuotas_Enabled = 0;
-         AssignProp("", false, edtCuotasVSTotalCuotas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCuotasVSTotalCuotas_Enabled), 5, 0), true);
+         AssignProp("", false, edtCuotasVSTotalCuotas_Internalname, "Enabled", StringUtil.LTrimStr( edtCuotasVSTotalCuotas_Enabled, 5, 0), true);
          edtTesoreriaPagoFolio_Enabled = 0;
-         AssignProp("", false, edtTesoreriaPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPagoFolio_Enabled), 5, 0), true);
+         AssignProp("", false, edtTesoreriaPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPagoFolio_Enabled, 5, 0), true);
          edtTesoreriaPagoFolioComprobante_Enabled = 0;
-         AssignProp("", false, edtTesoreriaPagoFolioComprobante_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPagoFolioComprobante_Enabled), 5, 0), true);
+         AssignProp("", false, edtTesoreriaPagoFolioComprobante_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPagoFolioComprobante_Enabled, 5, 0), true);
          edtFacturaFolioTributario_Enabled = 0;
-         AssignProp("", false, edtFacturaFolioTributario_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFacturaFolioTributario_Enabled), 5, 0), true);
+         AssignProp("", false, edtFacturaFolioTributario_Internalname, "Enabled", StringUtil.LTrimStr( edtFacturaFolioTributario_Enabled, 5, 0), true);
          chkPolizaReaseguroFacultativo.Enabled = 0;
-         AssignProp("", false, chkPolizaReaseguroFacultativo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPolizaReaseguroFacultativo.Enabled), 5, 0), true);
+         AssignProp("", false, chkPolizaReaseguroFacultativo_Internalname, "Enabled", StringUtil.LTrimStr( chkPolizaReaseguroFacultativo.Enabled, 5, 0), true);
          edtEstadoComprobantePago_Enabled = 0;
-         AssignProp("", false, edtEstadoComprobantePago_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtEstadoComprobantePago_Enabled), 5, 0), true);
+         AssignProp("", false, edtEstadoComprobantePago_Internalname, "Enabled", StringUtil.LTrimStr( edtEstadoComprobantePago_Enabled, 5, 0), true);
          edtFechaPago_Enabled = 0;
-         AssignProp("", false, edtFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFechaPago_Enabled), 5, 0), true);
+         AssignProp("", false, edtFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( edtFechaPago_Enabled, 5, 0), true);
          edtFacturaId_Enabled = 0;
-         AssignProp("", false, edtFacturaId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFacturaId_Enabled), 5, 0), true);
+         AssignProp("", false, edtFacturaId_Internalname, "Enabled", StringUtil.LTrimStr( edtFacturaId_Enabled, 5, 0), true);
          edtDocumentoTributarioCodigo_Enabled = 0;
-         AssignProp("", false, edtDocumentoTributarioCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtDocumentoTributarioCodigo_Enabled), 5, 0), true);
+         AssignProp("", false, edtDocumentoTributarioCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtDocumentoTributarioCodigo_Enabled, 5, 0), true);
       }
 
       /// <summary>
@@ -317,7 +317,7 @@ namespace GeneXus.Programs {
          /* Using cursor T00028 */
          pr_default.execute(6, new Object[] {n4CorredorId, A4CorredorId, n5SesionId, A5SesionId, n21TipoPresentacion, A21TipoPresentacion, n19Estado, A19Estado, n20EstadoOrden, A20EstadoOrden, n6PlanPagoId, A6PlanPagoId, n7PlanPagoDocumentadoFolio, A7PlanPagoDocumentadoFolio, n8PolizaNumero, A8PolizaNumero, n9PolizaEndosoNumeros, A9PolizaEndosoNumeros, n10PlanPagoCuotas, A10PlanPagoCuotas, n11ContratanteNombreCompleto, A11ContratanteNombreCompleto, n12PlanPagoMonto, A12PlanPagoMonto, n13ContratanteRut, A13ContratanteRut, n14PlanPagoDetalleVencimiento, A14PlanPagoDetalleVencimiento, n15PlanPagoDetalleFechaPago, A15PlanPagoDetalleFechaPago, n16PolizaVigenciaDesde, A16PolizaVigenciaDesde, n17PolizaVigenciaHasta, A17PolizaVigenciaHasta, n18VigenciaPoliza, A18VigenciaPoliza, n22ConsultaFechaHora, A22ConsultaFechaHora, n74PolizaPadre, A74PolizaPadre, n75PolizaRenovacion, A75PolizaRenovacion, n76MonedaPlanPagoCodigo, A76MonedaPlanPagoCodigo, n77PlanPagoDetalleValor, A77PlanPagoDetalleValor, n78PlanPagoCantidadCuotas, A78PlanPagoCantidadCuotas, n79CuotasVSTotalCuotas, A79CuotasVSTotalCuotas, n127TesoreriaPagoFolio, A127TesoreriaPagoFolio, n128TesoreriaPagoFolioComprobante, A128TesoreriaPagoFolioComprobante, n156FacturaFolioTributario, A156FacturaFolioTributario, n157PolizaReaseguroFacultativo, A157PolizaReaseguroFacultativo, n160EstadoComprobantePago, A160EstadoComprobantePago, n167FechaPago, A167FechaPago, n96FacturaId, A96FacturaId, n274DocumentoTributarioCodigo, A274DocumentoTributarioCodigo});
          A23PCPlanPagoID = T00028_A23PCPlanPagoID[0];
-         AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( (decimal)(A23PCPlanPagoID), 10, 0));
+         AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( A23PCPlanPagoID, 10, 0));
          pr_default.close(6);
          GX_msglist.addItem(context.GetMessage( "GXM_sucadded", ""), 0, "");
          trnEnded = 1;
@@ -348,7 +348,7 @@ namespace GeneXus.Programs {
             Z23PCPlanPagoID = 0;
             GX_msglist.addItem(context.GetMessage( "GXM_sucdeleted", ""), 0, "");
             IsConfirmed = 0;
-            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
             Gx_mode = "INS";
             AssignAttri("", false, "Gx_mode", Gx_mode);
             trnEnded = 1;
@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
             Gx_mode = "DLT";
             AssignAttri("", false, "Gx_mode", Gx_mode);
             IsConfirmed = 1;
-            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
             set_caption( ) ;
          }
          standaloneModal( ) ;
@@ -460,7 +460,7 @@ namespace GeneXus.Programs {
                A23PCPlanPagoID = key[0];
                pr_default.readNext(cursor);
             }
-            AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( (decimal)(A23PCPlanPagoID), 10, 0));
+            AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( A23PCPlanPagoID, 10, 0));
             AfterKeyLoadScreen( ) ;
          }
          pr_default.close(cursor);

@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
       {
          A4CorredorId = 0;
          n4CorredorId = false;
-         AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( (decimal)(A4CorredorId), 10, 0));
+         AssignAttri("", false, "A4CorredorId", StringUtil.LTrimStr( A4CorredorId, 10, 0));
          n4CorredorId = ((0==A4CorredorId) ? true : false);
          A5SesionId = "";
          n5SesionId = false;
@@ -34,11 +34,11 @@ namespace GeneXus.Programs {
          n19Estado = (String.IsNullOrEmpty(StringUtil.RTrim( A19Estado)) ? true : false);
          A20EstadoOrden = 0;
          n20EstadoOrden = false;
-         AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( (decimal)(A20EstadoOrden), 4, 0));
+         AssignAttri("", false, "A20EstadoOrden", StringUtil.LTrimStr( A20EstadoOrden, 4, 0));
          n20EstadoOrden = ((0==A20EstadoOrden) ? true : false);
          A6PlanPagoId = 0;
          n6PlanPagoId = false;
-         AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( (decimal)(A6PlanPagoId), 10, 0));
+         AssignAttri("", false, "A6PlanPagoId", StringUtil.LTrimStr( A6PlanPagoId, 10, 0));
          n6PlanPagoId = ((0==A6PlanPagoId) ? true : false);
          A7PlanPagoDocumentadoFolio = "";
          n7PlanPagoDocumentadoFolio = false;
@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
          n9PolizaEndosoNumeros = (String.IsNullOrEmpty(StringUtil.RTrim( A9PolizaEndosoNumeros)) ? true : false);
          A10PlanPagoCuotas = 0;
          n10PlanPagoCuotas = false;
-         AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A10PlanPagoCuotas), 4, 0));
+         AssignAttri("", false, "A10PlanPagoCuotas", StringUtil.LTrimStr( A10PlanPagoCuotas, 4, 0));
          n10PlanPagoCuotas = ((0==A10PlanPagoCuotas) ? true : false);
          A11ContratanteNombreCompleto = "";
          n11ContratanteNombreCompleto = false;
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
          A12PlanPagoMonto = 0;
          n12PlanPagoMonto = false;
          AssignAttri("", false, "A12PlanPagoMonto", StringUtil.LTrimStr( A12PlanPagoMonto, 15, 2));
-         n12PlanPagoMonto = ((Convert.ToDecimal(0)==A12PlanPagoMonto) ? true : false);
+         n12PlanPagoMonto = ((0==A12PlanPagoMonto) ? true : false);
          A13ContratanteRut = "";
          n13ContratanteRut = false;
          AssignAttri("", false, "A13ContratanteRut", A13ContratanteRut);
@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
          n18VigenciaPoliza = false;
          AssignAttri("", false, "A18VigenciaPoliza", A18VigenciaPoliza);
          n18VigenciaPoliza = (String.IsNullOrEmpty(StringUtil.RTrim( A18VigenciaPoliza)) ? true : false);
-         A22ConsultaFechaHora = (DateTime)(DateTime.MinValue);
+         A22ConsultaFechaHora = DateTime.MinValue;
          n22ConsultaFechaHora = false;
          AssignAttri("", false, "A22ConsultaFechaHora", context.localUtil.TToC( A22ConsultaFechaHora, 10, 12, 0, 3, "/", ":", " "));
          n22ConsultaFechaHora = ((DateTime.MinValue==A22ConsultaFechaHora) ? true : false);
@@ -107,10 +107,10 @@ namespace GeneXus.Programs {
          A77PlanPagoDetalleValor = 0;
          n77PlanPagoDetalleValor = false;
          AssignAttri("", false, "A77PlanPagoDetalleValor", StringUtil.LTrimStr( A77PlanPagoDetalleValor, 15, 2));
-         n77PlanPagoDetalleValor = ((Convert.ToDecimal(0)==A77PlanPagoDetalleValor) ? true : false);
+         n77PlanPagoDetalleValor = ((0==A77PlanPagoDetalleValor) ? true : false);
          A78PlanPagoCantidadCuotas = 0;
          n78PlanPagoCantidadCuotas = false;
-         AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A78PlanPagoCantidadCuotas), 4, 0));
+         AssignAttri("", false, "A78PlanPagoCantidadCuotas", StringUtil.LTrimStr( A78PlanPagoCantidadCuotas, 4, 0));
          n78PlanPagoCantidadCuotas = ((0==A78PlanPagoCantidadCuotas) ? true : false);
          A79CuotasVSTotalCuotas = "";
          n79CuotasVSTotalCuotas = false;
@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
          n79CuotasVSTotalCuotas = (String.IsNullOrEmpty(StringUtil.RTrim( A79CuotasVSTotalCuotas)) ? true : false);
          A127TesoreriaPagoFolio = 0;
          n127TesoreriaPagoFolio = false;
-         AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A127TesoreriaPagoFolio), 10, 0));
+         AssignAttri("", false, "A127TesoreriaPagoFolio", StringUtil.LTrimStr( A127TesoreriaPagoFolio, 10, 0));
          n127TesoreriaPagoFolio = ((0==A127TesoreriaPagoFolio) ? true : false);
          A128TesoreriaPagoFolioComprobante = "";
          n128TesoreriaPagoFolioComprobante = false;
@@ -142,7 +142,7 @@ namespace GeneXus.Programs {
          n167FechaPago = ((DateTime.MinValue==A167FechaPago) ? true : false);
          A96FacturaId = 0;
          n96FacturaId = false;
-         AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( (decimal)(A96FacturaId), 10, 0));
+         AssignAttri("", false, "A96FacturaId", StringUtil.LTrimStr( A96FacturaId, 10, 0));
          n96FacturaId = ((0==A96FacturaId) ? true : false);
          A274DocumentoTributarioCodigo = "";
          n274DocumentoTributarioCodigo = false;
@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
          Z16PolizaVigenciaDesde = DateTime.MinValue;
          Z17PolizaVigenciaHasta = DateTime.MinValue;
          Z18VigenciaPoliza = "";
-         Z22ConsultaFechaHora = (DateTime)(DateTime.MinValue);
+         Z22ConsultaFechaHora = DateTime.MinValue;
          Z74PolizaPadre = "";
          Z75PolizaRenovacion = false;
          Z76MonedaPlanPagoCodigo = "";
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
       protected void InitAll023( )
       {
          A23PCPlanPagoID = 0;
-         AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( (decimal)(A23PCPlanPagoID), 10, 0));
+         AssignAttri("", false, "A23PCPlanPagoID", StringUtil.LTrimStr( A23PCPlanPagoID, 10, 0));
          InitializeNonKey023( ) ;
       }
 
@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
          while ( idxLst <= Form.Jscriptsrc.Count )
          {
             context.AddJavascriptSource(StringUtil.RTrim( ((string)Form.Jscriptsrc.Item(idxLst))), "?202141923594611", true, true);
-            idxLst = (int)(idxLst+1);
+            idxLst = idxLst+1;
          }
          if ( ! outputEnabled )
          {
@@ -285,7 +285,7 @@ namespace GeneXus.Programs {
          Form.Headerrawhtml = "";
          Form.Background = "";
          Form.Textcolor = 0;
-         Form.Backcolor = (int)(0xFFFFFF);
+         Form.Backcolor = 0xFFFFFF;
          Form.Caption = "PCPlan Pago";
          bttBtn_delete_Enabled = 1;
          bttBtn_delete_Visible = 1;
@@ -407,7 +407,7 @@ namespace GeneXus.Programs {
       protected void AfterKeyLoadScreen( )
       {
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          getEqualNoModal( ) ;
          GX_FocusControl = edtCorredorId_Internalname;
          AssignAttri("", false, "GX_FocusControl", GX_FocusControl);

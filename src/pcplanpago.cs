@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
          // GX_SESSION_ID holding the encryption key encrypted with the server key.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
          {
-            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", (short)0);
+            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
          }
          // GXKey reverses the encryption used when the cookie is created, decrypting the cookie
          // value with the same server key.
