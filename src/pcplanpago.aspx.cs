@@ -198,8 +198,7 @@ namespace GeneXus.Programs {
          AddStyleSheetFile("calendar-system.css", "", false);
          AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
          bool outputEnabled = isOutputEnabled( );
-         bool doRender = ! context.isSpaRequest( );
-         if ( ! doRender )
+         if ( context.isSpaRequest( ) )
          {
             enableOutput();
          }

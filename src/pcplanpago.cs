@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
          // GX_SESSION_ID holding the encryption key encrypted with the server key.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
          {
-            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
+            context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
          }
          // GXKey reverses the encryption used when the cookie is created, decrypting the cookie
          // value with the same server key.
@@ -227,10 +227,6 @@ namespace GeneXus.Programs {
       /// Stays 0 for an accepted request; INITTRN sets it to 1 when IsValidAjaxCall fails.
       /// </summary>
       private short GxWebError ;
-      /// <summary>
-      /// Receives the return value of SetCookie when a new GX_SESSION_ID cookie is issued.
-      /// </summary>
-      private short gxcookieaux ;
       private short IsConfirmed ;
       private short IsModified ;
       private short AnyError ;

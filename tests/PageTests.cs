@@ -1,5 +1,5 @@
-// One test a job of the page, through the started server, and tests of the checks that the jobs
-// rest on. The tests share table PCPlanPago, so they run one after another (one class); the
+// Tests of what a user does on the page, through the started server, and of the checks that it
+// rests on. The tests share table PCPlanPago, so they run one after another (one class); the
 // records that they add stay in it.
 using System;
 using System.Collections.Generic;
